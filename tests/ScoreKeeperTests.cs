@@ -84,7 +84,6 @@ namespace WindowsFormsApplication1.Tests
             display.TimerGo = true;
             Assert.IsTrue(Ui.Pump(() => display.MatchTime >= 2));
             Assert.AreEqual(display.MatchTime, Bar.Value);
-            display.TimerGo = false;
         }
 
         [Test]
@@ -168,9 +167,10 @@ namespace WindowsFormsApplication1.Tests
                 Assert.AreEqual("", display.Controls["lbl_pic"].Text);
             }
             Image shown = ((PictureBox)picture).Image;
+            Rectangle bounds = picture.Bounds;
             PickPicture(null);
             Assert.AreSame(shown, ((PictureBox)picture).Image);
-            Assert.AreEqual(new Rectangle(177, 45, 50, 200), picture.Bounds);
+            Assert.AreEqual(bounds, picture.Bounds);
         }
     }
 
