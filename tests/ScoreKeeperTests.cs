@@ -69,6 +69,9 @@ namespace WindowsFormsApplication1.Tests
                 Assert.AreEqual(sizes[0], RedScore.Font.Size, "red " + round[0]);
                 Assert.AreEqual(sizes[1], BlueScore.Font.Size, "blue " + round[1]);
             }
+            Font shown = RedScore.Font;
+            Ui.Pump(() => false, 300);
+            Assert.AreSame(shown, RedScore.Font, "a new font at every tick");
         }
 
         [Test]
@@ -169,6 +172,11 @@ namespace WindowsFormsApplication1.Tests
             Image shown = ((PictureBox)picture).Image;
             Rectangle bounds = picture.Bounds;
             PickPicture(null);
+            Assert.AreSame(shown, ((PictureBox)picture).Image);
+            Assert.AreEqual(bounds, picture.Bounds);
+            string notImage = Path.Combine(Path.GetTempPath(), "ScoreKeeperTest.pict");
+            File.WriteAllText(notImage, "no picture GDI+ reads");
+            PickPicture(notImage);
             Assert.AreSame(shown, ((PictureBox)picture).Image);
             Assert.AreEqual(bounds, picture.Bounds);
         }

@@ -12,6 +12,8 @@ namespace WindowsFormsApplication1
 
         private Point mousePos;
         private int MatchSeconds;
+        private static readonly Font scoreFont100 = new Font("Microsoft Sans Serif", 100F), scoreFont80 = new Font("Microsoft Sans Serif", 80F), scoreFont60 = new Font("Microsoft Sans Serif", 60F);
+        private static readonly Font countdownFont = new Font("Arial", 26, FontStyle.Bold);
 
         private void ScoreDisplay_MouseDown(object sender, MouseEventArgs e)
         {
@@ -58,28 +60,28 @@ namespace WindowsFormsApplication1
 
             if (BlueScore < 100)
             {
-                lbl_BlueScore.Font = new Font("Microsoft Sans Serif", 100F);
+                lbl_BlueScore.Font = scoreFont100;
             }
             else if (BlueScore < 1000)
             {
-                lbl_BlueScore.Font = new Font("Microsoft Sans Serif", 80F);
+                lbl_BlueScore.Font = scoreFont80;
             }
             else
             {
-                lbl_BlueScore.Font = new Font("Microsoft Sans Serif", 60F);
+                lbl_BlueScore.Font = scoreFont60;
             }
 
             if (RedScore < 100)
             {
-                lbl_RedScore.Font = new Font("Microsoft Sans Serif", 100F);
+                lbl_RedScore.Font = scoreFont100;
             }
             else if (RedScore < 1000)
             {
-                lbl_RedScore.Font = new Font("Microsoft Sans Serif", 80F);
+                lbl_RedScore.Font = scoreFont80;
             }
             else
             {
-                lbl_RedScore.Font = new Font("Microsoft Sans Serif", 60F);
+                lbl_RedScore.Font = scoreFont60;
             }
         }
 
@@ -101,7 +103,7 @@ namespace WindowsFormsApplication1
 
             if (MatchSeconds < 15)
             {
-                prb_timer.CreateGraphics().DrawString((15 - MatchSeconds).ToString(), new Font("Arial", 26, FontStyle.Bold), Brushes.Black, new PointF(prb_timer.Width / 2 - 20, 1));
+                using (Graphics timerGraphics = prb_timer.CreateGraphics()) timerGraphics.DrawString((15 - MatchSeconds).ToString(), countdownFont, Brushes.Black, new PointF(prb_timer.Width / 2 - 20, 1));
             }
             else
             {
@@ -109,7 +111,7 @@ namespace WindowsFormsApplication1
                 {
                     MatchSeconds = 135;
                 }
-                prb_timer.CreateGraphics().DrawString((135 - MatchSeconds).ToString(), new Font("Arial", 26, FontStyle.Bold), Brushes.Black, new PointF(prb_timer.Width / 2 - 20, 1));
+                using (Graphics timerGraphics = prb_timer.CreateGraphics()) timerGraphics.DrawString((135 - MatchSeconds).ToString(), countdownFont, Brushes.Black, new PointF(prb_timer.Width / 2 - 20, 1));
             }
 
             if (MatchSeconds < 15)
@@ -157,7 +159,14 @@ namespace WindowsFormsApplication1
             if (openPic.ShowDialog() != DialogResult.Cancel)
             {
                 tempfilepath = openPic.FileName;
-                csImage = System.Drawing.Image.FromFile(tempfilepath);
+                try
+                {
+                    csImage = System.Drawing.Image.FromFile(tempfilepath);
+                }
+                catch (OutOfMemoryException) // GDI+ throws this for a file it cannot read as an image, such as PICT
+                {
+                    return;
+                }
 
                 if (csImage.Width > csImage.Height)
                 {
