@@ -92,7 +92,7 @@ namespace WindowsFormsApplication1
 
             if (MatchTime > prb_timer.Maximum)
             {
-                prb_timer.Value = 270;
+                prb_timer.Value = prb_timer.Maximum;
             }            
             else
             {
