@@ -150,7 +150,6 @@ namespace WindowsFormsApplication1
 
         private void AddImage()
         {
-            String tempfilepath = "";
             int tempmax = 370;
             int tempmay = 200;
             double d = 1;
@@ -158,10 +157,9 @@ namespace WindowsFormsApplication1
 
             if (openPic.ShowDialog() != DialogResult.Cancel)
             {
-                tempfilepath = openPic.FileName;
                 try
                 {
-                    csImage = System.Drawing.Image.FromFile(tempfilepath);
+                    csImage = System.Drawing.Image.FromFile(openPic.FileName);
                 }
                 catch (OutOfMemoryException) // GDI+ throws this for a file it cannot read as an image, such as PICT
                 {
